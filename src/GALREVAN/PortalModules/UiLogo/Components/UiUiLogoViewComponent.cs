@@ -5,6 +5,7 @@
  */
 #nullable enable
 using Microsoft.AspNetCore.Mvc;
+using GALREVAN.Framework.MvcModules;
 using GALREVAN.Framework.Common;
 using GALREVAN.PortalModules.Base.Business;
 using GALREVAN.PortalModules.Base.Models;

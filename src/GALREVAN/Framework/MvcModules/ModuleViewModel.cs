@@ -1,0 +1,6 @@
+namespace GALREVAN.Framework.MvcModules
+{
+    public class ModuleViewModel
+    {
+    }
+}
